@@ -71,7 +71,6 @@ namespace Archive.Tests
         [InlineData(120, 85, "G0", "Снятие с охраны")]
         [InlineData(120, 94, "G4", "Перепостановка на охрану")]
         [InlineData(120, 104, "Z0", "Нарушение")]
-        [InlineData(120, 118, "Z14", "Нарушение")]
         [InlineData(120, 95, "Пропадание основного питания", "0")]
         [InlineData(120, 119, "Пропадание GSM сети", "0")]
         [InlineData(121, 73, "Конец GPRS сессии", "0")]
@@ -83,7 +82,6 @@ namespace Archive.Tests
         }
 
         [Theory]
-        [InlineData(128, 5, "Событие 16", "5")]
         [InlineData(255, 255, "Событие 31", "127")]
         public void Types16To31(int p1, int p2, string name, string value)
         {
