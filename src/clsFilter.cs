@@ -63,8 +63,8 @@ namespace Archive
         /// inclusive code range within it, so a single-code event such as power loss has equal
         /// bounds. Several entries can share byte1 and differ only by range: type 14 holds module
         /// temperature in 0..255, network level in 256..355 and account balance in 512..767. Within
-        /// type 15 the ranges are disjoint, and codes 120 and 123..199 fall in no entry, so no
-        /// filter here selects them.
+        /// type 15 the ranges are disjoint, and codes 123..199 fall in no entry, so no filter here
+        /// selects them.
         /// </summary>
         public static filter[] filters = new filter[]
        {
@@ -103,7 +103,9 @@ namespace Archive
             new filter("Периодический тест"                         , 15    , 101   , 101    , true),
             new filter("Включение питания"                          , 15    , 102   , 102    , true),              
             new filter("Снижение баланса"                           , 15    , 103   , 103    , true),
-            new filter("Нарушение зоны"                             , 15    , 104   , 119    , true),
+            new filter("Нарушение зоны"                             , 15    , 104   , 118    , true),
+            new filter("Пропадание GSM сети"                        , 15    , 119   , 119    , true),
+            new filter("Появление GSM сети"                         , 15    , 120   , 120    , true),
             new filter("Пропадание связи с пультом"                 , 15    , 121   , 121    , true),
             new filter("Появление связи с пультом"                  , 15    , 122   , 122    , true),
             new filter("Начало GPRS сессии"                                , 15    , 200   , 200    , true),

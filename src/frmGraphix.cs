@@ -153,7 +153,9 @@ namespace Archive
             g.DrawString(Lim[0].ToString("0.0 ") + os_y, fnt_2, Brushes.Black, 0, (int)h - 6);
 
             LinearGradientBrush b = new LinearGradientBrush(new PointF(0, 0), new Point(0, h + 2 * a), Color.Lime, Color.Yellow);
+            pen.Dispose();
             pen = new Pen(b, 2);
+            b.Dispose();
 
             // Reaching this point needs dm != 0, so there are at least two samples, as DrawLines
             // requires.
