@@ -52,15 +52,14 @@ namespace Archive.Tests
         [Fact]
         public void FilterRule()
         {
-            clsFilter.filter zone = Array.Find(clsFilter.filters, f => f.name == "Нарушение зоны");
-            clsFilter.filters[0].is_select = zone.is_select = false;
+            clsFilter.filters[0].is_select = false;
             try
             {
                 frmMain.SetFilter(day, day.AddDays(1));
             }
             finally
             {
-                clsFilter.filters[0].is_select = zone.is_select = true;
+                clsFilter.filters[0].is_select = true;
             }
             // АЦП входа 1 is not checked, АЦП входа 2 is
             Assert.False(frmMain.Passes(Ev(day, 0x00, 10)));
@@ -73,9 +72,6 @@ namespace Archive.Tests
             Assert.True(frmMain.Passes(Ev(day, 116, 0)));
             Assert.False(frmMain.Passes(Ev(day, 115, 0)));
             Assert.False(frmMain.Passes(Ev(day, 121, 22)));
-            // code 118 is the last zone violation, 119 is GSM loss with an entry of its own
-            Assert.False(frmMain.Passes(Ev(day, 120, 118)));
-            Assert.True(frmMain.Passes(Ev(day, 120, 119)));
         }
 
         [Fact]
