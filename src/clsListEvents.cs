@@ -136,7 +136,7 @@ namespace Archive
                     }
                     // Bit 0 of param1 picks the form. When set, param2 is the temperature. When
                     // clear, the temperature is 128 - param2, so param2 = 100 gives 28 °C.
-                    decimal c = (decimal)((param1 & 0x1) == 1 ? param2 : 128 - param2);
+                    decimal c = (param1 & 0x1) == 1 ? param2 : 128 - param2;
                     res[1] = c.ToString("0") + " °C";
                     return res;
                 }
@@ -191,7 +191,7 @@ namespace Archive
                         }
                         if (value < 45)
                         {
-                            res[0] = radio_names[value - 30].ToString();
+                            res[0] = radio_names[value - 30];
                             res[1] = "Разряд батареи";
                             return res;
                         }
