@@ -34,7 +34,7 @@ namespace Archive
             }
         }
 
-        public List<frmGraphix.data> allData = new List<data>();
+        public List<data> allData = new List<data>();
 
         /// <summary>
         /// Unit text appended to every axis label and to the cursor readout.
@@ -150,7 +150,7 @@ namespace Archive
             }
 
             g.DrawLine(pen_gray_b, 50, h, w, h);
-            g.DrawString(Lim[0].ToString("0.0 ") + os_y, fnt_2, Brushes.Black, 0, (int)h - 6);
+            g.DrawString(Lim[0].ToString("0.0 ") + os_y, fnt_2, Brushes.Black, 0, h - 6);
 
             LinearGradientBrush b = new LinearGradientBrush(new PointF(0, 0), new Point(0, h + 2 * a), Color.Lime, Color.Yellow);
             pen.Dispose();
@@ -202,8 +202,7 @@ namespace Archive
         /// </summary>
         private int getSeconds(DateTime dt)
         {
-            int s = 0;
-            s = dt.Hour * 60 * 60;
+            int s = dt.Hour * 60 * 60;
             s += dt.Minute * 60;
             s += dt.Second;
             return s;
