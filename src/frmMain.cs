@@ -14,7 +14,7 @@ namespace Archive
             InitializeComponent();
             foreach (clsFilter.filter f in clsFilter.filters)
                 clbFilter.Items.Add(f.name, f.is_select);
-            this.clbFilter.ItemCheck += new System.Windows.Forms.ItemCheckEventHandler(this.clbFilter_ItemCheck);
+            this.clbFilter.ItemCheck += new ItemCheckEventHandler(this.clbFilter_ItemCheck);
         }
 
         private static string[] Setting(string key)
